@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace SpinGo.Utils
+{
+    public static class ResizeHelper
+    {
+        public static void ScaleControl(Control ctrl, float scale)
+        {
+        }
+    }
+}

@@ -294,10 +294,10 @@ namespace SpinGo.Forms
         {
             switch (area)
             {
-                case RouletteArea.ES: return Config.number_sector1;
-                case RouletteArea.DS: return Config.number_sector2;
-                case RouletteArea.DI: return Config.number_sector3;
-                case RouletteArea.EI: return Config.number_sector4;
+                case RouletteArea.ES: return Config.number_sector4;
+                case RouletteArea.DS: return Config.number_sector1;
+                case RouletteArea.DI: return Config.number_sector2;
+                case RouletteArea.EI: return Config.number_sector3;
                 default: return new HashSet<int>();
             }
         }

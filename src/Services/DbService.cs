@@ -12,7 +12,7 @@ namespace SpinGo.Services
         /// String de conexão MySQL.
         /// </summary>
         public static string ConnectionString =
-            "Server=db.example;Port=3306;Database=app_db;User=app_user;Password=<password>;";
+            System.Configuration.ConfigurationManager.ConnectionStrings["SpinGo"]?.ConnectionString ?? "";
 
         public static MySqlConnection GetConnection()
         {

@@ -313,6 +313,7 @@ namespace SpinGo.Forms.Base
             dataGridTendencias.ShowEditingIcon = false;
             dataGridTendencias.Size = new System.Drawing.Size(273, 306);
             dataGridTendencias.TabIndex = 44;
+            dataGridTendencias.CellFormatting += dataGridTendencias_CellFormatting;
             // 
             // Jogada
             // 

@@ -41,6 +41,19 @@ namespace SpinGo.Forms.Base
                     state.AbsenceCount++;
                     state.RepetitionCount = 0;
                 }
+            }
+
+            AtualizarSetoresEGrade();
+        }
+
+        /// <summary>
+        /// Shows the sector texts and the trends grid from the current bet states.
+        /// </summary>
+        private void AtualizarSetoresEGrade()
+        {
+            foreach (var def in Config.BetDefinitions.Take(BETS_ATIVAS))
+            {
+                var state = betStates[def.Name];
 
                 // Atualiza labels de setores
                 switch (def.Name)

@@ -328,7 +328,6 @@ namespace SpinGo.Forms.Base
 
                 this.txtHistoricoNomeArquivo.Location = new System.Drawing.Point(15, 61);
                 this.txtHistoricoNomeArquivo.Name = "txtHistoricoNomeArquivo";
-                this.txtHistoricoNomeArquivo.PlaceholderText = "File Name";
                 this.txtHistoricoNomeArquivo.Size = new System.Drawing.Size(382, 23);
                 this.txtHistoricoNomeArquivo.TabIndex = 3;
 

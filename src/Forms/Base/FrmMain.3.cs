@@ -87,8 +87,8 @@ namespace SpinGo.Forms.Base
             // btnName, so a duplicate btnName keeps the last definition's matcher.
             foreach (var def in Config.BetDefinitions.Take(BETS_ATIVAS))
             {
-                var btnName = def.btnName;
-                var fieldName = def.fieldName ?? "";
+                var btnName = def.Name;
+                var fieldName = def.HashSetName ?? "";
 
                 // 1) tenta resolver campo via reflection (nome exato)
                 var fi = typeof(Config).GetField(fieldName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
@@ -229,13 +229,13 @@ namespace SpinGo.Forms.Base
             // limpa estados
             betStates.Clear();
             foreach (var def in Config.BetDefinitions.Take(BETS_ATIVAS))
-                betStates[def.btnName] = new BetState(def.btnName);
+                betStates[def.Name] = new BetState(def.Name);
 
             // limpa tendências (vamos reconstituir)
             trendSignals.Clear();
             foreach (var def in Config.BetDefinitions.Take(BETS_ATIVAS))
             {
-                var ts = new TrendSignal(def.btnName, 10);
+                var ts = new TrendSignal(def.Name, 10);
                 ts.ConsecutiveIndications = 0;
                 ts.IndicationLocked = false;
                 ts.IndicationAlreadyWon = false;
@@ -259,11 +259,11 @@ namespace SpinGo.Forms.Base
                 // 1) atualizar betStates (mesma lógica do play/CheckAll, mas usando n)
                 foreach (var def in Config.BetDefinitions.Take(BETS_ATIVAS))
                 {
-                    var btn = def.btnName;
+                    var btn = def.Name;
                     var st = betStates[btn];
 
                     // obtenha o HashSet<int> do Config pelo nome do campo
-                    var fi = typeof(Config).GetField(def.fieldName);
+                    var fi = typeof(Config).GetField(def.HashSetName);
                     var hs = fi?.GetValue(null) as HashSet<int>;
                     if (hs == null) continue;
 
@@ -333,7 +333,7 @@ namespace SpinGo.Forms.Base
 
                 // Each row shows at most the 7 most recent signals, followed by one non-indication
                 // marker.
-                var signals = trend.Signals.TakeLast(7).ToList();
+                var signals = trend.Signals.Skip(Math.Max(0, trend.Signals.Count - 7)).ToList();
 
                 foreach (var s in signals)
                 {
@@ -341,7 +341,7 @@ namespace SpinGo.Forms.Base
                     linhaContainer.Controls.Add(bolinha);
                 }
 
-                Panel indicador = CriarIndicador(isIndication: false);
+                Panel indicador = CriarIndicador(viavel: false);
                 linhaContainer.Controls.Add(indicador);
 
                 panelSignals.Controls.Add(linhaContainer);

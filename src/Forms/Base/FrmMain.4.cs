@@ -141,5 +141,46 @@ namespace SpinGo.Forms.Base
 			{
 			}
 		}
+
+		/// <summary>
+		/// Applies one saved split container: the remembered distance, the collapsed state with its
+		/// button colours, and the distance while Panel1 is shown.
+		/// </summary>
+		private void RestaurarEstadoSplitContainer(SplitContainer container, FontAwesome.Sharp.IconButton botao, SplitterState saved, Action<int> guardarDistancia, Action<int> aplicarDistancia)
+		{
+			guardarDistancia(saved.SplitterDistance);
+			if (saved.Panel1Collapsed != container.Panel1Collapsed)
+			{
+				container.Panel1Collapsed = saved.Panel1Collapsed;
+				botao.BackColor = saved.Panel1Collapsed ? System.Drawing.Color.FromArgb(47, 47, 47) : System.Drawing.Color.Gold;
+				botao.IconColor = saved.Panel1Collapsed ? System.Drawing.Color.DarkGoldenrod : System.Drawing.Color.FromArgb(67, 67, 67);
+			}
+			if (!container.Panel1Collapsed)
+			{
+				aplicarDistancia(saved.SplitterDistance);
+			}
+		}
+
+		/// <summary>Sets the splitter distance, kept inside what the container's size allows.</summary>
+		private void AplicarDistanciaSplitter(SplitContainer container, int distancia)
+		{
+			int tamanho = container.Orientation == Orientation.Vertical ? container.Width : container.Height;
+			int maximo = tamanho - container.Panel2MinSize - container.SplitterWidth;
+			if (distancia <= 0 || maximo < container.Panel1MinSize)
+			{
+				return;
+			}
+			container.SplitterDistance = Math.Max(container.Panel1MinSize, Math.Min(distancia, maximo));
+		}
+
+		/// <summary>The distance to save: the remembered one while a panel is collapsed, else the current one.</summary>
+		private int SafeDist(SplitContainer container, int distanciaOriginal)
+		{
+			if (container.Panel1Collapsed || container.Panel2Collapsed)
+			{
+				return distanciaOriginal > 0 ? distanciaOriginal : container.SplitterDistance;
+			}
+			return container.SplitterDistance;
+		}
 	}
 }

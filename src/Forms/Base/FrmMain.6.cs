@@ -1,7 +1,5 @@
 using MaterialSkin;
 using MaterialSkin.Controls;
-using SpinGo.Forms.Authentication;
-using SpinGo.Forms.Support;
 using SpinGo.Models;
 using Newtonsoft.Json;
 using Microsoft.Web.WebView2.WinForms;
@@ -9,7 +7,6 @@ using Microsoft.Web.WebView2.Core;
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using SpinGo.Forms.Settings;
 
 namespace SpinGo.Forms.Base;
 

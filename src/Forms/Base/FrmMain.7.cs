@@ -1,4 +1,3 @@
-using SpinGo.Global;
 using SpinGo.Models;
 using MySqlConnector;
 using MaterialSkin.Controls;

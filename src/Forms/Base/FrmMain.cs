@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Microsoft.CSharp;
 using Microsoft.Web.WebView2.Core;
-using SpinGo.Forms.Mensagens;
 using SpinGo.Properties;
 using SpinGo.Classes;
 using MySqlConnector;
@@ -481,12 +480,7 @@ namespace SpinGo.Forms.Base
                     // 2. Conectar ao MySQL ONLINE
                     // ----------------------------
                     string connectionString =
-                        "Server=db.host.example;" +
-                        "Port=3306;" +
-                        "Database=YOUR_DATABASE;" +
-                        "User=YOUR_DB_USER;" +
-                        "Password=YOUR_DB_PASSWORD;" +
-                        "ConvertZeroDateTime=True;Connection Timeout=6;";
+                        new MySqlConnectionStringBuilder(Services.DbService.ConnectionString) { ConvertZeroDateTime = true, ConnectionTimeout = 6 }.ConnectionString;
 
                     // This runs on the UI thread during closing. With the 6-second connection
                     // timeout, an unreachable server can hold the window for about that long

@@ -551,7 +551,6 @@ namespace SpinGo.Forms.Layouts
             txtUser.Location = new Point(108, 195);
             txtUser.MaxLength = 80;
             txtUser.Name = "txtUser";
-            txtUser.PlaceholderText = "Usuário";
             txtUser.Size = new Size(398, 33);
             txtUser.TabIndex = 1;
             txtUser.Text = "teste";
@@ -563,7 +562,6 @@ namespace SpinGo.Forms.Layouts
             txtPass.Location = new Point(108, 262);
             txtPass.MaxLength = 25;
             txtPass.Name = "txtPass";
-            txtPass.PlaceholderText = "Senha";
             txtPass.Size = new Size(398, 33);
             txtPass.TabIndex = 2;
             txtPass.Text = "123456";

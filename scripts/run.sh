@@ -1,0 +1,12 @@
+#!/usr/bin/env bash
+# Starts SpinGo: MariaDB if needed, then the program under Mono (under Xvfb when there is no display).
+set -e
+cd "$(dirname "$0")/.."
+bash scripts/setup.sh
+dotnet build src/SpinGo.csproj -nologo -v q
+export MONO_IOMAP=all
+if [ -n "$DISPLAY" ]; then
+    exec mono src/bin/Debug/net48/SpinGo.exe
+else
+    exec xvfb-run -a mono src/bin/Debug/net48/SpinGo.exe
+fi

@@ -1,0 +1,7 @@
+#!/usr/bin/env bash
+# Installs what is missing, starts MariaDB with the schema, builds and runs the tests under Xvfb.
+set -e
+cd "$(dirname "$0")/.."
+bash scripts/setup.sh
+export MONO_IOMAP=all
+xvfb-run -a dotnet test tests/SpinGo.Tests.csproj

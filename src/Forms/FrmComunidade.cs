@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace SpinGo.Forms
+{
+    public class FrmComunidade : Form
+    {
+    }
+}

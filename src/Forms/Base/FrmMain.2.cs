@@ -12,8 +12,7 @@ namespace SpinGo.Forms.Base
     public partial class FrmMain : Form
     {
         /// <summary>
-        /// Updates BetState counters, refreshes labels for sectors
-        /// and feeds the tendencies grid with sorted data.
+        /// Updates BetState counters; AtualizarSetoresEGrade then shows them.
         /// </summary>
         private void UpdateBetStates(int number)
         {
@@ -42,8 +41,6 @@ namespace SpinGo.Forms.Base
                     state.RepetitionCount = 0;
                 }
             }
-
-            AtualizarSetoresEGrade();
         }
 
         /// <summary>
@@ -477,6 +474,7 @@ namespace SpinGo.Forms.Base
                             // indicationCount goes up once per streak. A streak that restarts
                             // after the lock is released counts again.
                             indicationCount++; // conta APENAS a primeira vez da sequência
+                            ts.IndicationAlreadyWon = false; // a new streak can win or lose again
                         }
 
                         if (ts.ConsecutiveIndications <= currentRepeatLimit)

@@ -145,6 +145,7 @@ namespace SpinGo.Forms.Base
             IncrementCountersForNumber(numero);
             UpdateBetStates(numero);
             AtualizarPanelSignals(numero);
+            AtualizarSetoresEGrade();
             RefreshTrendCards();
             AtualizarHistoricoVisual();
 

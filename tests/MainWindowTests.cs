@@ -29,7 +29,7 @@ namespace SpinGo.Tests
             var grid = Ui.Get<DataGridView>(main, "dataGridTendencias");
             var rows = grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join("/", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value)));
             return string.Join(",", Config.historicoNumeros) + "\n" + Text(main, "label_bet_hot") + Text(main, "label_bet_neutral") + Text(main, "label_bet_cold")
-                + Text(main, "label13") + Text(main, "label26") + Text(main, "label27") + Text(main, "label28") + "\n" + string.Join(";", rows);
+                + Text(main, "label13") + Text(main, "label26") + Text(main, "label27") + Text(main, "label28") + "\n" + string.Join(";", rows.OrderBy(r => r));
         }
 
         [Fact]

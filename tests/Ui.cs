@@ -41,7 +41,7 @@ namespace SpinGo.Tests
             {
                 foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox") && f.Visible).ToList())
                 {
-                    texts.Add(string.Join("|", box.GetType().GetFields(Any).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
+                    texts.Add(box.Text + "|" + string.Join("|", box.GetType().GetFields(Any).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
                     box.DialogResult = answer;
                 }
             };

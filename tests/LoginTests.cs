@@ -1,5 +1,6 @@
 using SpinGo.Classes;
 using SpinGo.Forms.Layouts;
+using SpinGo.Properties;
 
 namespace SpinGo.Tests
 {
@@ -27,6 +28,53 @@ namespace SpinGo.Tests
             Assert.Equal(DialogResult.OK, splash.DialogResult);
             Assert.Equal("demo", splash.LoggedUser!.Username);
             Assert.Equal(-1, Config.dias_licenca);
+        }
+    
+        [Fact]
+        public void WrongPasswordAndEmptyFieldsAreRefused()
+        {
+            Ui.Reset();
+            var wrong = Login("demo", "errada");
+            Assert.Equal("Usuário ou senha incorretos.", Ui.Get<Label>(wrong, "lblMsg").Text);
+            Assert.Null(wrong.LoggedUser);
+
+            var empty = Login("demo", "");
+            Assert.Equal("⚠️ Informe usuário e senha.", Ui.Get<Label>(empty, "lblMsg").Text);
+        }
+
+        [Fact]
+        public void LanguageAndRememberedLoginComeBackAtTheNextStart()
+        {
+            Ui.Reset();
+            try
+            {
+                var first = new FrmSplash();
+                Ui.Get<ComboBox>(first, "cmbLanguage").SelectedItem = "English";
+                Assert.Equal("LEGAL NOTICE", Ui.Get<Label>(first, "label4").Text);
+                Ui.Get<CheckBox>(first, "materialCheckbox1").Checked = true;
+                first.Show();
+                Ui.Get<TextBox>(first, "txtUser").Text = "demo";
+                Ui.Get<TextBox>(first, "txtPass").Text = "demo123";
+                Ui.Answering(DialogResult.OK, () =>
+                {
+                    Ui.Click(Ui.Get<Button>(first, "btnLogin"));
+                    Ui.WaitUntil(() => first.DialogResult == DialogResult.OK);
+                });
+                Assert.NotEqual("demo123", Settings.Default.password_);
+
+                var next = new FrmSplash();
+                Assert.Equal("demo", Ui.Get<TextBox>(next, "txtUser").Text);
+                Assert.Equal("demo123", Ui.Get<TextBox>(next, "txtPass").Text);
+                Assert.Equal("English", Ui.Get<ComboBox>(next, "cmbLanguage").SelectedItem);
+                Assert.Equal("Buy Now", Ui.Get<Button>(next, "button1").Text);
+            }
+            finally
+            {
+                Settings.Default.lembrar_ = "n";
+                Settings.Default.username_ = Settings.Default.password_ = "";
+                Settings.Default.idioma_ = "pt";
+                Settings.Default.Save();
+            }
         }
     }
 }

@@ -102,9 +102,13 @@ namespace SpinGo.Tests
         public void HistoryStopsAtItsMaximum()
         {
             var main = Open();
-            for (int i = 0; i < 201; i++) Enter(main, i % 37);
+            string file = Path.Combine(Path.GetTempPath(), "spingo-max.txt");
+            File.WriteAllLines(file, Enumerable.Range(0, 200).Select(i => (i % 37).ToString()));
+            Ui.Call(main, "ImportarHistorico", file);
+            Enter(main, 36);
             Assert.Equal(200, Config.historicoNumeros.Count);
-            Assert.Equal(200 % 37, Config.historicoNumeros[0]);
+            Assert.Equal(new[] { 36, 199 % 37 }, Config.historicoNumeros.Take(2));
+            Assert.Equal(1, Config.historicoNumeros[199]);
         }
     }
 }

@@ -39,10 +39,15 @@ namespace SpinGo.Tests
             using var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox") && f.Visible).ToList())
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
                 {
-                    texts.Add(box.Text + "|" + string.Join("|", box.GetType().GetFields(Any).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
-                    box.DialogResult = answer;
+                    try
+                    {
+                        if (box.IsDisposed || !box.Visible) continue;
+                        texts.Add(box.Text + "|" + string.Join("|", box.GetType().GetFields(Any).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
+                        box.DialogResult = answer;
+                    }
+                    catch (ObjectDisposedException) { }
                 }
             };
             timer.Start();
@@ -58,6 +63,7 @@ namespace SpinGo.Tests
             Config.dias_licenca = 0;
             Config.PerfilSelecionado = 1;
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
         }
 
         public static int Sql(string sql, params (string, object)[] values)

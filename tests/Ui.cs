@@ -47,7 +47,7 @@ namespace SpinGo.Tests
                         texts.Add(box.Text + "|" + string.Join("|", box.GetType().GetFields(Any).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
                         box.DialogResult = answer;
                     }
-                    catch (ObjectDisposedException) { }
+                    catch (Exception) { }
                 }
             };
             timer.Start();

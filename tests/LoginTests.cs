@@ -12,7 +12,6 @@ namespace SpinGo.Tests
             splash.Show();
             Ui.Get<TextBox>(splash, "txtUser").Text = user;
             Ui.Get<TextBox>(splash, "txtPass").Text = password;
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Ui.Answering(DialogResult.OK, () =>
             {
                 Ui.Click(Ui.Get<Button>(splash, "btnLogin"));

@@ -20,7 +20,7 @@ namespace SpinGo.Tests
         }
 
         [Fact]
-        public void TypedAddressReachesTheBrowserAndClosing()
+        public void TypedAddressReachesTheBrowserAndClosing() => Ui.Run(() =>
         {
             var main = Open();
             var browser = Browse(main, "casino.example/mesa");
@@ -28,10 +28,10 @@ namespace SpinGo.Tests
 
             Ui.Click(Ui.Get<Control>(main, "iconButton2"));
             Assert.Equal("about:blank", browser.Source!.ToString());
-        }
+        });
 
         [Fact]
-        public void LocationRequestMeetsTheNoticeWhenLocationIsOff()
+        public void LocationRequestMeetsTheNoticeWhenLocationIsOff() => Ui.Run(() =>
         {
             var main = Open();
             var core = Browse(main, "https://casino.example").CoreWebView2!;
@@ -40,10 +40,10 @@ namespace SpinGo.Tests
 
             Assert.Equal(CoreWebView2PermissionState.Deny, state);
             Assert.Contains("Ativar Localização", string.Join("", shown));
-        }
+        });
 
         [Fact]
-        public void LocationRequestFollowsTheUsersAnswer()
+        public void LocationRequestFollowsTheUsersAnswer() => Ui.Run(() =>
         {
             using (var key = Registry.LocalMachine.CreateSubKey(LocationKey)) key.SetValue("Value", "Allow");
             using (var key = Registry.LocalMachine.CreateSubKey(LocationKey + @"\NonPackaged\SpinGo")) key.SetValue("Value", "Allow");
@@ -63,14 +63,14 @@ namespace SpinGo.Tests
             {
                 Registry.LocalMachine.DeleteSubKeyTree(LocationKey, false);
             }
-        }
+        });
 
         private static string LayoutFile => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "SpinGo", "splittersConfig.txt");
 
         private static void CloseWithYes(FrmMain main) => Ui.Answering(DialogResult.Yes, () => main.Close());
 
         [Fact]
-        public void ChangedLayoutIsSavedAndRestoredUnchangedWritesNothing()
+        public void ChangedLayoutIsSavedAndRestoredUnchangedWritesNothing() => Ui.Run(() =>
         {
             File.Delete(LayoutFile);
             CloseWithYes(Open());
@@ -94,6 +94,6 @@ namespace SpinGo.Tests
             Assert.False(Ui.Get<SplitContainer>(again, "splitContainer2").Panel1Collapsed);
             Assert.Equal(distance, Ui.Get<SplitContainer>(again, "containerAnalysis").SplitterDistance);
             File.Delete(LayoutFile);
-        }
+        });
     }
 }

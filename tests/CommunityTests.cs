@@ -6,7 +6,7 @@ namespace SpinGo.Tests
     public class CommunityTests
     {
         [Fact]
-        public void ChosenProfileBecomesTheActiveOne()
+        public void ChosenProfileBecomesTheActiveOne() => Ui.Run(() =>
         {
             var main = Open();
             Ui.Click(Ui.Get<Control>(main, "iconButton15"));
@@ -23,10 +23,10 @@ namespace SpinGo.Tests
             Assert.Equal(2, Ui.Get<int>(main, "perfilId"));
             Assert.True(comunidade.IsDisposed);
             Assert.True(Ui.Get<Panel>(main, "panelContainer").Enabled);
-        }
+        });
 
         [Fact]
-        public void ClosingAddsTheSessionToTheActiveProfileOnlyOnYes()
+        public void ClosingAddsTheSessionToTheActiveProfileOnlyOnYes() => Ui.Run(() =>
         {
             Ui.Sql("REPLACE INTO spingo_perfis (perfil_id, perfil_nome, perfil_total_indications, perfil_total_wins, perfil_total_loss) VALUES (900, 'Teste', 10, 5, 5)");
             try
@@ -51,6 +51,6 @@ namespace SpinGo.Tests
             {
                 Ui.Sql("DELETE FROM spingo_perfis WHERE perfil_id = 900");
             }
-        }
+        });
     }
 }

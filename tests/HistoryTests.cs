@@ -31,7 +31,7 @@ namespace SpinGo.Tests
         }
 
         [Fact]
-        public void InsertCorrectAndDeleteRebuildTheState()
+        public void InsertCorrectAndDeleteRebuildTheState() => Ui.Run(() =>
         {
             var main = Open();
             Enter(main, Run);
@@ -48,10 +48,10 @@ namespace SpinGo.Tests
 
             string edited = Snapshot(main);
             Assert.Equal(Typed(expected), edited);
-        }
+        });
 
         [Fact]
-        public void AValueOutsideTheWheelIsRefused()
+        public void AValueOutsideTheWheelIsRefused() => Ui.Run(() =>
         {
             var main = Open();
             Enter(main, Run);
@@ -60,10 +60,10 @@ namespace SpinGo.Tests
             Confirm(main, "x");
             Assert.Equal(Run.AsEnumerable().Reverse(), Config.historicoNumeros);
             Assert.True(Ui.Get<Panel>(main, "panelEdicaoNumero").Visible);
-        }
+        });
 
         [Fact]
-        public void ClearingAsksAndEmptiesTheState()
+        public void ClearingAsksAndEmptiesTheState() => Ui.Run(() =>
         {
             var main = Open();
             Enter(main, Run);
@@ -76,10 +76,10 @@ namespace SpinGo.Tests
             Assert.Equal("0", Text(main, "label22"));
             string cleared = Snapshot(main);
             Assert.Equal(Typed(new List<int>()), cleared);
-        }
+        });
 
         [Fact]
-        public void SavedHistoryImportsBackAsTheSameState()
+        public void SavedHistoryImportsBackAsTheSameState() => Ui.Run(() =>
         {
             string folder = Path.Combine(Path.GetTempPath(), "spingo-io-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
@@ -102,10 +102,10 @@ namespace SpinGo.Tests
             Assert.Equal(before, Snapshot(main));
             Ui.Click(Ui.Get<Button>(main, "btnHistoricoIOFechar"));
             Assert.False(Ui.Get<Panel>(main, "panelHistoricoIO").Visible);
-        }
+        });
 
         [Fact]
-        public void RefusedImportsAndSavesLeaveTheHistory()
+        public void RefusedImportsAndSavesLeaveTheHistory() => Ui.Run(() =>
         {
             string folder = Path.Combine(Path.GetTempPath(), "spingo-io-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
@@ -127,6 +127,6 @@ namespace SpinGo.Tests
             Assert.Equal("Limite de importação excedido. Máximo permitido: 200 números.", Import("longo.txt"));
             Assert.Equal("Erro ao ler o arquivo.", Import("falta.txt"));
             Assert.Equal(Run.AsEnumerable().Reverse(), Config.historicoNumeros);
-        }
+        });
     }
 }

@@ -21,17 +21,17 @@ namespace SpinGo.Tests
         }
 
         [Fact]
-        public void DemoUserLogsInAsDemo()
+        public void DemoUserLogsInAsDemo() => Ui.Run(() =>
         {
             Ui.Reset();
             var splash = Login("demo", "demo123");
             Assert.Equal(DialogResult.OK, splash.DialogResult);
             Assert.Equal("demo", splash.LoggedUser!.Username);
             Assert.Equal(-1, Config.dias_licenca);
-        }
+        });
     
         [Fact]
-        public void WrongPasswordAndEmptyFieldsAreRefused()
+        public void WrongPasswordAndEmptyFieldsAreRefused() => Ui.Run(() =>
         {
             Ui.Reset();
             var wrong = Login("demo", "errada");
@@ -40,10 +40,10 @@ namespace SpinGo.Tests
 
             var empty = Login("demo", "");
             Assert.Equal("⚠️ Informe usuário e senha.", Ui.Get<Label>(empty, "lblMsg").Text);
-        }
+        });
 
         [Fact]
-        public void LanguageAndRememberedLoginComeBackAtTheNextStart()
+        public void LanguageAndRememberedLoginComeBackAtTheNextStart() => Ui.Run(() =>
         {
             Ui.Reset();
             try
@@ -75,6 +75,6 @@ namespace SpinGo.Tests
                 Settings.Default.idioma_ = "pt";
                 Settings.Default.Save();
             }
-        }
+        });
     }
 }

@@ -33,7 +33,7 @@ namespace SpinGo.Tests
         }
 
         [Fact]
-        public void AboutPanelShowsTheUserAndTheBannerOnlyInDemo()
+        public void AboutPanelShowsTheUserAndTheBannerOnlyInDemo() => Ui.Run(() =>
         {
             var main = Open();
             Ui.Click(Ui.Get<Control>(main, "btnMenu3"));
@@ -47,10 +47,10 @@ namespace SpinGo.Tests
             Assert.False(Ui.Get<Panel>(main, "panel_about").Visible);
 
             Assert.True(Ui.Get<Panel>(Open(diasLicenca: -1), "panel_Demo").Visible);
-        }
+        });
 
         [Fact]
-        public void NewVersionButtonBlinksOnlyWhenTheDatabaseVersionDiffers()
+        public void NewVersionButtonBlinksOnlyWhenTheDatabaseVersionDiffers() => Ui.Run(() =>
         {
             var current = Open(versaoBase: Config.Versao);
             Assert.False(Ui.Get<Button>(current, "button3").Visible);
@@ -60,10 +60,10 @@ namespace SpinGo.Tests
             Assert.True(Ui.Get<Button>(older, "button3").Visible);
             Assert.True(Ui.Get<System.Windows.Forms.Timer>(older, "timer1").Enabled);
             Assert.Contains("9.9.9", Ui.Get<Button>(older, "button3").Text);
-        }
+        });
 
         [Fact]
-        public void PadNumbersFillHistoryHotBetsAndGrid()
+        public void PadNumbersFillHistoryHotBetsAndGrid() => Ui.Run(() =>
         {
             var main = Open();
             Enter(main, 3, 5, 2);
@@ -79,10 +79,10 @@ namespace SpinGo.Tests
             Assert.Equal(0, red.Repeticao);
             var black = Ui.Get<List<BetTrend>>(main, "listaBetTrends").Single(t => t.Jogada == "Black");
             Assert.Equal((0, 1), (black.Atraso, black.Repeticao));
-        }
+        });
 
         [Fact]
-        public void AViableRunMovesIndicationsWinsAndLosses()
+        public void AViableRunMovesIndicationsWinsAndLosses() => Ui.Run(() =>
         {
             var main = Open();
             Enter(main, 1, 3, 5, 7, 9, 12);
@@ -96,10 +96,10 @@ namespace SpinGo.Tests
             indications = int.Parse(Text(main, "label22"));
             Assert.True(losses > 0);
             Assert.Equal($"{wins * 100.0 / indications:F1}%", Text(main, "label23"));
-        }
+        });
 
         [Fact]
-        public void HistoryStopsAtItsMaximum()
+        public void HistoryStopsAtItsMaximum() => Ui.Run(() =>
         {
             var main = Open();
             string file = Path.Combine(Path.GetTempPath(), "spingo-max.txt");
@@ -109,6 +109,6 @@ namespace SpinGo.Tests
             Assert.Equal(200, Config.historicoNumeros.Count);
             Assert.Equal(new[] { 36, 199 % 37 }, Config.historicoNumeros.Take(2));
             Assert.Equal(1, Config.historicoNumeros[199]);
-        }
+        });
     }
 }

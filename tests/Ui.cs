@@ -32,6 +32,36 @@ namespace SpinGo.Tests
             }
         }
 
+        private static readonly System.Collections.Concurrent.BlockingCollection<Action> Work = new System.Collections.Concurrent.BlockingCollection<Action>();
+
+        /// <summary>
+        /// Every test that shows a window runs on this one thread, as the program runs on one: Mono's
+        /// WinForms context posts what a window awaits to the first thread that used WinForms.
+        /// </summary>
+        private static readonly Thread UiThread = StartUiThread();
+
+        private static Thread StartUiThread()
+        {
+            var thread = new Thread(() => { foreach (var work in Work.GetConsumingEnumerable()) work(); }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            return thread;
+        }
+
+        public static void Run(Action test)
+        {
+            System.Runtime.ExceptionServices.ExceptionDispatchInfo? error = null;
+            using var done = new ManualResetEventSlim();
+            Work.Add(() =>
+            {
+                try { test(); }
+                catch (Exception e) { error = System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e is TargetInvocationException t && t.InnerException != null ? t.InnerException : e); }
+                finally { done.Set(); }
+            });
+            done.Wait();
+            error?.Throw();
+        }
+
         /// <summary>Runs the action, answering each message box it shows; returns their texts.</summary>
         public static List<string> Answering(DialogResult answer, Action action)
         {
@@ -63,7 +93,6 @@ namespace SpinGo.Tests
             Config.dias_licenca = 0;
             Config.PerfilSelecionado = 1;
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
         }
 
         public static int Sql(string sql, params (string, object)[] values)

@@ -9,7 +9,7 @@ namespace SpinGo.Tests
         private static readonly int[] Twelve = { 4, 17, 8, 21, 33, 10, 2, 25, 30, 11, 6, 19 };
 
         [Fact]
-        public void WindowsRefuseToOpenBelowTheirMinimum()
+        public void WindowsRefuseToOpenBelowTheirMinimum() => Ui.Run(() =>
         {
             var main = Open();
             Enter(main, 1, 2, 3, 4);
@@ -24,10 +24,10 @@ namespace SpinGo.Tests
             Assert.Null(Ui.Get<FrmMapa>(main, "frmMapa"));
             Assert.Null(Ui.Get<FrmAreas>(main, "frmAreas"));
             Assert.Null(Ui.Get<FormMesa>(main, "formMesa"));
-        }
+        });
 
         [Fact]
-        public void AreasShowTheEngineRanking()
+        public void AreasShowTheEngineRanking() => Ui.Run(() =>
         {
             var main = Open();
             Enter(main, Twelve.Take(6).ToArray());
@@ -43,10 +43,10 @@ namespace SpinGo.Tests
                 Assert.Equal(p.SuggestedPivot.ToString(), areas.Controls.Find($"lblPivo{i}", true)[0].Text);
                 Assert.Equal(p.NeighborCount.ToString(), areas.Controls.Find($"lblVizinhos{i}", true)[0].Text);
             }
-        }
+        });
 
         [Fact]
-        public void TableChipsCoverTheTwoBestAreasAndCountHitsAndMisses()
+        public void TableChipsCoverTheTwoBestAreasAndCountHitsAndMisses() => Ui.Run(() =>
         {
             var main = Open();
             Enter(main, Twelve);
@@ -62,10 +62,10 @@ namespace SpinGo.Tests
             var missed = Enumerable.Range(1, 36).First(n => !Ui.Get<HashSet<int>>(mesa, "_lastIndicatedNumbers").Contains(n));
             Enter(main, missed);
             Assert.Equal("1", Ui.Get<Label>(mesa, "label4").Text);
-        }
+        });
 
         [Fact]
-        public void HeatMapScoresItsZonesAndCountsEachNewNumber()
+        public void HeatMapScoresItsZonesAndCountsEachNewNumber() => Ui.Run(() =>
         {
             var main = Open();
             Enter(main, Twelve);
@@ -78,10 +78,10 @@ namespace SpinGo.Tests
             int Count(string a, string b) => int.Parse(Ui.Get<Label>(mapa, a).Text) + int.Parse(Ui.Get<Label>(mapa, b).Text);
             Assert.Equal(1, Count("lbl_wins_mesa", "lbl_loss_mesa"));
             Assert.Equal(1, Count("lbl_wins_race", "lbl_loss_race"));
-        }
+        });
 
         [Fact]
-        public void DemoCoversTheMapsAndTable()
+        public void DemoCoversTheMapsAndTable() => Ui.Run(() =>
         {
             var main = Open(diasLicenca: -1);
             Enter(main, Twelve);
@@ -89,10 +89,10 @@ namespace SpinGo.Tests
             Ui.Click(Ui.Get<Control>(main, "iconButton20"));
             Assert.True(Ui.Get<Panel>(Ui.Get<FrmMapa>(main, "frmMapa"), "panel_Demo").Visible);
             Assert.True(Ui.Get<Panel>(Ui.Get<FormMesa>(main, "formMesa"), "panel_Demo").Visible);
-        }
+        });
 
         [Fact]
-        public void SettingsProfileSetsValuesAndTheMainLabel()
+        public void SettingsProfileSetsValuesAndTheMainLabel() => Ui.Run(() =>
         {
             var main = Open();
             Ui.Click(Ui.Get<Control>(main, "iconButton7"));
@@ -109,6 +109,6 @@ namespace SpinGo.Tests
             Assert.Equal(0.82, Config.threshold);
             config.Close();
             Assert.True(Ui.Get<Panel>(main, "panelContainer").Enabled);
-        }
+        });
     }
 }

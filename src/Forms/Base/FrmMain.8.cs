@@ -105,10 +105,9 @@ namespace SpinGo.Forms.Base
             // Apostas, sinais, cartões e grade
             BetCounter = Config.BetDefinitions.Select(d => (d.Name, 0)).Append(("Zero", 0)).ToArray();
             listaBetTrends = Config.BetDefinitions.Take(BETS_ATIVAS).Select(d => new BetTrend { Jogada = d.Name }).ToList();
-            BuildBetMatchers();
-            InicializarPanelSignals();
             InicializarTrendCards();
             ReconstruirEstado();
+            InicializarPanelSignals();
 
             foreach (var sc in new[] { splitContainer1, splitContainer2, splitContainer3, splitContainer4, splitContainer5, containerAnalysis })
                 sc.SplitterMoving += (s, a) => _screenAltered = true;

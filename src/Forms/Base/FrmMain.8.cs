@@ -90,6 +90,9 @@ namespace SpinGo.Forms.Base
             label6.Text = demo ? "DEMO" : licenca.Length == 4 ? $"{licenca[2]} d" : "";
             label10.Text = _user.Id.ToString();
             label8.Text = demo ? "-" : licenca.Length == 4 ? licenca[3] : "";
+            // The designer leaves the panel smaller than its labels: it is sized to them and centred.
+            panel_about.Size = new Size(label8.Right + 12, label8.Bottom + 12);
+            panel_about.Location = new Point(Math.Max(0, (ClientSize.Width - panel_about.Width) / 2), Math.Max(0, (ClientSize.Height - panel_about.Height) / 2));
 
             panel_Demo.Visible = demo;
             if (demo)

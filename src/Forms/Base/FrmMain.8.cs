@@ -455,17 +455,6 @@ namespace SpinGo.Forms.Base
             e.State = resposta == DialogResult.Yes ? CoreWebView2PermissionState.Allow : CoreWebView2PermissionState.Deny;
         }
 
-        private void btnComprarAgora_Click(object sender, EventArgs e)
-        {
-            string url;
-            switch (Config.Idioma)
-            {
-                case "en": url = "https://store-site.example/english/buy/"; break;
-                case "es": url = "https://store-site.example/espanol/buy/"; break;
-                case "fr": url = "https://store-site.example/francais/buy/"; break;
-                default: url = "https://store-site.example/buy/"; break;
-            }
-            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo { FileName = url, UseShellExecute = true });
-        }
+        private void btnComprarAgora_Click(object sender, EventArgs e) => FrmSplash.AbrirLoja();
     }
 }

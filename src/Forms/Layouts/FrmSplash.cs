@@ -484,6 +484,12 @@ namespace SpinGo.Forms.Layouts
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
+            AbrirLoja();
+        }
+
+        /// <summary>Opens the store page for the chosen language; the main window's buy button uses it too.</summary>
+        public static void AbrirLoja()
+        {
             string idioma = Config.Idioma ?? "pt";
             string url;
             if (idioma == "en")

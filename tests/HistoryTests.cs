@@ -63,6 +63,26 @@ namespace SpinGo.Tests
         });
 
         [Fact]
+        public void ANewNumberOrAnImportClosesAnOpenEdit() => Ui.Run(() =>
+        {
+            var main = Open();
+            Enter(main, 1, 2, 3);
+            Menu(main, 1, "alterarToolStripMenuItem");
+            Enter(main, 5);
+            Confirm(main, "9");
+            Assert.Equal(new List<int> { 5, 3, 2, 1 }, Config.historicoNumeros);
+            Assert.False(Ui.Get<Panel>(main, "panelEdicaoNumero").Visible);
+
+            string file = Path.Combine(Path.GetTempPath(), "spingo-edit.txt");
+            File.WriteAllText(file, "7 8");
+            Menu(main, 1, "alterarToolStripMenuItem");
+            Ui.Call(main, "ImportarHistorico", file);
+            Confirm(main, "9");
+            Assert.Equal(new List<int> { 8, 7 }, Config.historicoNumeros);
+            Assert.False(Ui.Get<Panel>(main, "panelEdicaoNumero").Visible);
+        });
+
+        [Fact]
         public void ClearingAsksAndEmptiesTheState() => Ui.Run(() =>
         {
             var main = Open();

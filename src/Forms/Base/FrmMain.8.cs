@@ -141,6 +141,9 @@ namespace SpinGo.Forms.Base
             Config.historicoNumeros.Insert(0, numero);
             if (Config.historicoNumeros.Count > HISTORICO_MAX)
                 Config.historicoNumeros.RemoveRange(HISTORICO_MAX, Config.historicoNumeros.Count - HISTORICO_MAX);
+            // A posição escolhida para edição deixou de valer
+            panelEdicaoNumero.Visible = false;
+            _indiceHistoricoSelecionado = -1;
 
             // As indicações da jogada anterior são julgadas antes das novas
             EvaluatePendingPredictions(numero);
@@ -383,6 +386,8 @@ namespace SpinGo.Forms.Base
             numeros.Reverse();
             Config.historicoNumeros.Clear();
             Config.historicoNumeros.AddRange(numeros);
+            panelEdicaoNumero.Visible = false;
+            _indiceHistoricoSelecionado = -1;
             ReconstruirEstado();
             lblHistoricoIOStatus.Text = HistoryImportedSuccessfully;
         }

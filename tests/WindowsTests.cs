@@ -1,3 +1,5 @@
+using System.Drawing;
+using System.Reflection;
 using SpinGo.Classes;
 using SpinGo.Forms;
 using static SpinGo.Tests.MainWindowTests;
@@ -27,9 +29,24 @@ namespace SpinGo.Tests
         });
 
         [Fact]
-        public void AreasShowTheEngineRanking() => Ui.Run(() =>
+        public void DemoBannerLeavesTheMenuButtonsClickable() => Ui.Run(() =>
         {
-            var main = Open();
+            var main = Open(diasLicenca: -1);
+            main.Size = new Size(1600, 1000);
+            Ui.Click(Ui.Get<Control>(main, "iconButton18"));
+            var container = Ui.Get<Panel>(main, "panelContainer");
+            foreach (var name in new[] { "iconButton17", "iconButton20", "iconButton9", "iconButton14" })
+            {
+                var button = Ui.Get<Control>(main, name);
+                var centre = container.PointToClient(button.PointToScreen(new Point(button.Width / 2, button.Height / 2)));
+                Assert.Same(Ui.Get<Panel>(main, "panel_menu"), container.GetChildAtPoint(centre));
+            }
+        });
+
+        [Fact]
+        public void AreasShowTheEngineRankingEvenInDemo() => Ui.Run(() =>
+        {
+            var main = Open(diasLicenca: -1);
             Enter(main, Twelve.Take(6).ToArray());
             Ui.Click(Ui.Get<Control>(main, "iconButton17"));
             var areas = Ui.Get<FrmAreas>(main, "frmAreas");
@@ -42,6 +59,8 @@ namespace SpinGo.Tests
                 Assert.StartsWith(p.Area.ToString(), areas.Controls.Find($"lblArea{i}", true)[0].Text);
                 Assert.Equal(p.SuggestedPivot.ToString(), areas.Controls.Find($"lblPivo{i}", true)[0].Text);
                 Assert.Equal(p.NeighborCount.ToString(), areas.Controls.Find($"lblVizinhos{i}", true)[0].Text);
+                var row = areas.Controls.Find($"panelLinha{i}", true)[0];
+                Assert.Same(row, areas.GetChildAtPoint(new Point(row.Left + row.Width / 2, row.Top + row.Height / 2)));
             }
         });
 
@@ -55,11 +74,12 @@ namespace SpinGo.Tests
 
             var best = new HWMMEngine().GetPredictions(Config.historicoNumeros).Where(p => p.Rank <= 2).Select(p => p.Area).ToList();
             var indicated = Ui.Get<HashSet<int>>(mesa, "_lastIndicatedNumbers");
-            Assert.Equal(Enumerable.Range(1, 36).Where(n => best.Contains(AreaMapper.GetArea(n))).OrderBy(n => n), indicated.OrderBy(n => n));
+            Assert.Contains(RouletteArea.ES, best);
+            Assert.Equal(Enumerable.Range(0, 37).Where(n => best.Contains(AreaMapper.GetArea(n))).OrderBy(n => n), indicated.OrderBy(n => n));
 
-            Enter(main, indicated.First());
+            Enter(main, 0);
             Assert.Equal("1", Ui.Get<Label>(mesa, "label6").Text);
-            var missed = Enumerable.Range(1, 36).First(n => !Ui.Get<HashSet<int>>(mesa, "_lastIndicatedNumbers").Contains(n));
+            var missed = Enumerable.Range(0, 37).First(n => !Ui.Get<HashSet<int>>(mesa, "_lastIndicatedNumbers").Contains(n));
             Enter(main, missed);
             Assert.Equal("1", Ui.Get<Label>(mesa, "label4").Text);
         });
@@ -78,6 +98,24 @@ namespace SpinGo.Tests
             int Count(string a, string b) => int.Parse(Ui.Get<Label>(mapa, a).Text) + int.Parse(Ui.Get<Label>(mapa, b).Text);
             Assert.Equal(1, Count("lbl_wins_mesa", "lbl_loss_mesa"));
             Assert.Equal(1, Count("lbl_wins_race", "lbl_loss_race"));
+        });
+
+        [Fact]
+        public void HeatMapRaceZonesTakeTheScoreOfTheAreaOfTheirNumbers() => Ui.Run(() =>
+        {
+            var main = Open();
+            Enter(main, Twelve);
+            Ui.Click(Ui.Get<Control>(main, "iconButton16"));
+            var mapa = Ui.Get<FrmMapa>(main, "frmMapa");
+            // Frequency and drought weigh nothing: the race zones rest on the engine's share alone.
+            foreach (var peso in new[] { "C_pesoFreq", "C_pesoSeca" })
+                typeof(FrmMapa).GetField(peso, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(mapa, 0.0);
+            mapa.AtualizarHistoricoMapa();
+
+            var score = new HWMMEngine().GetPredictions(Config.historicoNumeros).ToDictionary(p => p.Area, p => p.Score);
+            var esperado = new[] { RouletteArea.EI, RouletteArea.ES, RouletteArea.DS, RouletteArea.DI }.Select(a => score[a]).ToArray();
+            double min = esperado.Min(), max = esperado.Max();
+            Assert.Equal(esperado.Select(s => (s - min) / (max - min)), Ui.Get<double[]>(mapa, "_raceZonasScores"), (a, b) => Math.Abs(a - b) < 1e-9);
         });
 
         [Fact]

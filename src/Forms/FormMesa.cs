@@ -287,14 +287,14 @@ namespace SpinGo.Forms
         }
 
         /// <summary>
-        /// The Config sets are returned as they are, not copied, so callers must only read them. An
-        /// unknown area yields an empty set.
+        /// The Config sets are returned as they are, not copied, so callers must only read them; ES
+        /// adds 0 to sector 4, as AreaMapper does. An unknown area yields an empty set.
         /// </summary>
         private HashSet<int> GetNumbersForArea(RouletteArea area)
         {
             switch (area)
             {
-                case RouletteArea.ES: return Config.number_sector4;
+                case RouletteArea.ES: return new HashSet<int>(Config.number_sector4) { 0 };
                 case RouletteArea.DS: return Config.number_sector1;
                 case RouletteArea.DI: return Config.number_sector2;
                 case RouletteArea.EI: return Config.number_sector3;

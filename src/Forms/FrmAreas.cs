@@ -17,8 +17,6 @@ namespace SpinGo.Forms
         private readonly Label[] lblScore = new Label[4];
         private readonly Label[] lblPivo = new Label[4];
         private readonly Label[] lblVizinhos = new Label[4];
-        private Panel panel_Demo;
-        private Label lblDemo;
 
         // Descriptions indexed by RouletteArea (ES, DS, DI, EI); traduzir() replaces them.
         private string[] _descricoes = { "Upper left", "Upper right", "Lower right", "Lower left" };
@@ -27,9 +25,6 @@ namespace SpinGo.Forms
         {
             InitializeComponent();
             traduzir();
-
-            panel_Demo.BringToFront();
-            panel_Demo.Visible = Config.dias_licenca == -1;
         }
 
         public void AtualizarHistoricoAreas()
@@ -152,28 +147,6 @@ namespace SpinGo.Forms
                 this.Controls.Add(linha);
             }
 
-            lblDemo = new Label
-            {
-                Name = "lblDemo",
-                Text = "Demo Version 🔒",
-                BackColor = Color.White,
-                BorderStyle = BorderStyle.FixedSingle,
-                Font = new Font("Segoe UI", 15.75F, FontStyle.Bold, GraphicsUnit.Point, 0),
-                ForeColor = Color.Firebrick,
-                Location = new Point(132, 72),
-                Size = new Size(171, 76),
-                TextAlign = ContentAlignment.MiddleCenter
-            };
-            panel_Demo = new Panel
-            {
-                Name = "panel_Demo",
-                BackColor = Color.FromArgb(45, 45, 45),
-                BorderStyle = BorderStyle.FixedSingle,
-                Location = new Point(12, 48),
-                Size = new Size(436, 220)
-            };
-            panel_Demo.Controls.Add(lblDemo);
-            this.Controls.Add(panel_Demo);
             this.Controls.Add(lblTitulo);
 
             this.AutoScaleDimensions = new SizeF(96F, 96F);

@@ -678,10 +678,10 @@ namespace SpinGo.Forms
                 int zonaMesaEngine = -1;
                 switch (res.Area)
                 {
-                    case RouletteArea.ES: zonaMesaEngine = 0; break; // 0
-                    case RouletteArea.DS: zonaMesaEngine = 1; break; // 1
-                    case RouletteArea.DI: zonaMesaEngine = 2; break; // 2
-                    case RouletteArea.EI: zonaMesaEngine = 3; break; // 3
+                    case RouletteArea.EI: zonaMesaEngine = 0; break; // zona 0 da race: 5 a 31 e 10
+                    case RouletteArea.ES: zonaMesaEngine = 1; break; // zona 1: 9, 22 a 3 e 26
+                    case RouletteArea.DS: zonaMesaEngine = 2; break; // zona 2: 34 a 32 e 0
+                    case RouletteArea.DI: zonaMesaEngine = 3; break; // zona 3: 8 a 6 e 23
                 }
 
                 if (zonaMesaEngine != -1)

@@ -283,6 +283,7 @@ namespace SpinGo.Forms.Base
             {
                 // Mostra o Panel e altera o ícone para seta para baixo
                 panel_menu.Visible = true;
+                panel_menu.BringToFront();
                 iconButton18.IconChar = FontAwesome.Sharp.IconChar.AnglesDown;
             }
             else

@@ -678,9 +678,10 @@ namespace SpinGo.Forms
                 int zonaMesaEngine = -1;
                 switch (res.Area)
                 {
-                    case RouletteArea.EI: zonaMesaEngine = 0; break; // zona 0 da race: 5 a 31 e 10
-                    case RouletteArea.ES: zonaMesaEngine = 1; break; // zona 1: 9, 22 a 3 e 26
-                    case RouletteArea.DS: zonaMesaEngine = 2; break; // zona 2: 34 a 32 e 0
+                    // Cada zona da race recebe a área cujos números ela contém
+                    case RouletteArea.EI: zonaMesaEngine = 0; break; // zona 0: 5 a 31
+                    case RouletteArea.ES: zonaMesaEngine = 1; break; // zona 1: 22 a 26
+                    case RouletteArea.DS: zonaMesaEngine = 2; break; // zona 2: 34 a 32
                     case RouletteArea.DI: zonaMesaEngine = 3; break; // zona 3: 8 a 6 e 23
                 }
 

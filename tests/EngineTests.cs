@@ -34,6 +34,10 @@ namespace SpinGo.Tests
             Assert.Equal(21, Pivot(RouletteArea.DS));
             Assert.Equal(6, Pivot(RouletteArea.DI));
             Assert.Equal(20, Pivot(RouletteArea.EI));
+
+            // 4 and 32 both lie on DS's left.
+            results = new HWMMEngine().GetPredictions(new List<int> { 4, 32, 5, 6, 22 });
+            Assert.Equal(4, Pivot(RouletteArea.DS));
         }
 
         [Fact]

@@ -35,8 +35,10 @@ namespace SpinGo.Tests
         {
             var main = Open();
             Enter(main, Run);
+            var row = Ui.Get<Panel>(main, "panelSignals").Controls[0];
             Menu(main, 2, "inserirApósToolStripMenuItem");
             Confirm(main, "36");
+            Assert.True(row.IsDisposed);
             Assert.Equal(new List<int> { 2, 10, 36, 33, 21, 8, 17, 4 }, Config.historicoNumeros);
 
             Menu(main, 0, "alterarToolStripMenuItem");

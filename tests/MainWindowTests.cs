@@ -79,6 +79,12 @@ namespace SpinGo.Tests
             Assert.Equal(0, red.Repeticao);
             var black = Ui.Get<List<BetTrend>>(main, "listaBetTrends").Single(t => t.Jogada == "Black");
             Assert.Equal((0, 1), (black.Atraso, black.Repeticao));
+
+            // The dot and indicator a spin pushes out of a signal row are released.
+            var row = Ui.Get<Panel>(main, "panelSignals").Controls.OfType<FlowLayoutPanel>().First();
+            Control oldestDot = row.Controls[1], indicator = row.Controls["indicator"];
+            Enter(main, Enumerable.Repeat(1, Config.MAX_BOLINHAS_VISUAIS).ToArray());
+            Assert.True(oldestDot.IsDisposed && indicator.IsDisposed);
         });
 
         [Fact]

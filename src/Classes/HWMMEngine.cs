@@ -27,7 +27,7 @@ namespace SpinGo.Classes
         /// Each area has four left numbers, one centre number and four right numbers; list order
         /// matters because the pivot uses Last().
         /// </summary>
-        private static readonly Dictionary<RouletteArea, List<int>> AreaMicroL = new() { { RouletteArea.ES, new() { 22, 18, 29, 7 } }, { RouletteArea.DS, new() { 0, 32, 15, 19 } }, { RouletteArea.DI, new() { 6, 27, 13, 36 } }, { RouletteArea.EI, new() { 9, 31, 14, 20 } } };
+        private static readonly Dictionary<RouletteArea, List<int>> AreaMicroL = new() { { RouletteArea.ES, new() { 22, 18, 29, 7 } }, { RouletteArea.DS, new() { 32, 15, 19, 4 } }, { RouletteArea.DI, new() { 6, 27, 13, 36 } }, { RouletteArea.EI, new() { 9, 31, 14, 20 } } };
         private static readonly Dictionary<RouletteArea, int> AreaMicroC = new() { { RouletteArea.ES, 28 }, { RouletteArea.DS, 21 }, { RouletteArea.DI, 11 }, { RouletteArea.EI, 1 } };
         private static readonly Dictionary<RouletteArea, List<int>> AreaMicroR = new() { { RouletteArea.ES, new() { 12, 35, 3, 26 } }, { RouletteArea.DS, new() { 2, 25, 17, 34 } }, { RouletteArea.DI, new() { 30, 8, 23, 10 } }, { RouletteArea.EI, new() { 33, 16, 24, 5 } } };
 

@@ -311,6 +311,7 @@ namespace SpinGo.Forms.Base
             };
             var tip = new ToolTip();
             tip.SetToolTip(lbl, verde ? Config.bolinhaTooltipGood : Config.bolinhaTooltipBad);
+            lbl.Disposed += (s, e) => tip.Dispose();
             return lbl;
         }
 
@@ -328,6 +329,7 @@ namespace SpinGo.Forms.Base
 
             var tip = new ToolTip();
             tip.SetToolTip(panel, viavel ? Config.indicadorTooltipViavel : Config.indicadorTooltipNaoViavel);
+            panel.Disposed += (s, e) => tip.Dispose();
             return panel;
         }
 
@@ -423,11 +425,13 @@ namespace SpinGo.Forms.Base
                 linha.Controls.Add(bolinha);
                 // Index 1 is always the oldest dot. The label sits at 0, and the indicator is
                 // removed and re-added at the end of each tick, so when this check runs only the
-                // newest dot can come after it.
-                if (linha.Controls.Count > Config.MAX_BOLINHAS_VISUAIS + 1)
+                // newest dot can come after it. Only the dots count towards the limit.
+                if (linha.Controls.OfType<Panel>().Count(c => c.Name != "indicator") > Config.MAX_BOLINHAS_VISUAIS)
                 {
-                    // +1 pq o label está na posição 0
+                    // o label está na posição 0
+                    var maisAntiga = linha.Controls[1];
                     linha.Controls.RemoveAt(1);
+                    maisAntiga.Dispose();
                 }
 
                 // 3) decide viabilidade conforme o tipo de aposta
@@ -517,7 +521,10 @@ namespace SpinGo.Forms.Base
                 // 5) mostra/atualiza o indicador
                 var antigo = linha.Controls.OfType<Panel>().FirstOrDefault(c => c.Name == "indicator");
                 if (antigo != null)
+                {
                     linha.Controls.Remove(antigo);
+                    antigo.Dispose();
+                }
 
                 var ind = CriarIndicador(indicacaoAtiva);
                 ind.Name = "indicator";

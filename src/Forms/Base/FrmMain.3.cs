@@ -43,18 +43,20 @@ namespace SpinGo.Forms.Base
             if (low.Contains("19 to 36") || low.Contains("high") || low.Contains("alto"))
                 return Config.number_high.Contains(numero);
 
-            if (low.Contains("even") || low.Contains("par"))
-                return Config.number_even.Contains(numero);
-
+            // "ímpar" holds "par", so odd is asked first.
             if (low.Contains("odd") || low.Contains("ímpar") || low.Contains("impar"))
                 return Config.number_odd.Contains(numero);
 
-            if (low.Contains("1st doz") || low.Contains("doz") || low.Contains("d1") || low.Contains("dozen1"))
-                return Config.number_dozen1.Contains(numero);
+            if (low.Contains("even") || low.Contains("par"))
+                return Config.number_even.Contains(numero);
+
+            // Any dozen holds "doz", so the second and third are asked before the first.
             if (low.Contains("2nd doz") || low.Contains("d2") || low.Contains("dozen2"))
                 return Config.number_dozen2.Contains(numero);
             if (low.Contains("3rd doz") || low.Contains("d3") || low.Contains("dozen3"))
                 return Config.number_dozen3.Contains(numero);
+            if (low.Contains("1st doz") || low.Contains("doz") || low.Contains("d1") || low.Contains("dozen1"))
+                return Config.number_dozen1.Contains(numero);
 
             if (low.Contains("coluna 1") || low.Contains("column1") || low.Contains("1st col") || low.Contains("col 1"))
                 return Config.number_column1.Contains(numero);
@@ -324,6 +326,7 @@ namespace SpinGo.Forms.Base
 
             // finalmente, atualiza UI para refletir estado reconstituído
             RefreshTrendCards();
+            foreach (var linhaAntiga in panelSignals.Controls.Cast<Control>().ToList()) linhaAntiga.Dispose();
             panelSignals.Controls.Clear();
 
             foreach (var trend in trendSignals)
@@ -342,6 +345,7 @@ namespace SpinGo.Forms.Base
                 }
 
                 Panel indicador = CriarIndicador(viavel: false);
+                indicador.Name = "indicator";
                 linhaContainer.Controls.Add(indicador);
 
                 panelSignals.Controls.Add(linhaContainer);

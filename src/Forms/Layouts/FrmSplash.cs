@@ -409,10 +409,12 @@ namespace SpinGo.Forms.Layouts
                 using var searcher = new System.Management.ManagementObjectSearcher(
                     "SELECT * FROM Win32_Service WHERE Name='lfsvc'");
 
-                foreach (System.Management.ManagementObject service in searcher.Get())
+                using var services = searcher.Get();
+                foreach (System.Management.ManagementObject service in services)
                 {
                     // Only the first match is read, and the loop exits on its first pass.
-                    return service["State"].ToString() == "Running";
+                    using (service)
+                        return service["State"].ToString() == "Running";
                 }
             }
             catch

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
-using Exception = System.Exception;
 namespace SpinGo.Forms.Base
 {
 	public partial class FrmMain : Form
@@ -35,103 +34,79 @@ namespace SpinGo.Forms.Base
 				}
 				// Both sections are parsed before anything is applied, so a failure in either one
 				// means nothing is restored.
-				Dictionary<string, SplitterState> Splitters = JsonConvert.DeserializeObject<Dictionary<string, SplitterState>>(stateObj.Splitters.ToString());
-				Dictionary<string, ButtonState> Buttons = JsonConvert.DeserializeObject<Dictionary<string, ButtonState>>(stateObj.Buttons.ToString());
+				Dictionary<string, SplitterState> splitters = JsonConvert.DeserializeObject<Dictionary<string, SplitterState>>(stateObj.Splitters.ToString());
+				Dictionary<string, ButtonState> buttons = JsonConvert.DeserializeObject<Dictionary<string, ButtonState>>(stateObj.Buttons.ToString());
 				// Returning here also skips the button states.
-				if (Splitters == null)
+				if (splitters == null)
 				{
 					return;
 				}
-				if (Splitters.ContainsKey("splitContainer4"))
+				if (splitters.ContainsKey("splitContainer4"))
 				{
-					SplitterState savedState = Splitters["splitContainer4"];
-					RestaurarEstadoSplitContainer(splitContainer4, iconButton8, savedState, delegate(int distance)
-					{
-						splitContainer4_OriginalDistance = distance;
-					}, delegate(int distance)
-					{
-						AplicarDistanciaSplitter(splitContainer4, distance);
-					});
+					SplitterState savedState = splitters["splitContainer4"];
+					RestaurarEstadoSplitContainer(splitContainer4, iconButton8, savedState, distance => splitContainer4_OriginalDistance = distance, distance => AplicarDistanciaSplitter(splitContainer4, distance));
 				}
-				if (Splitters.ContainsKey("splitContainer3"))
+				if (splitters.ContainsKey("splitContainer3"))
 				{
-					SplitterState savedState2 = Splitters["splitContainer3"];
-					RestaurarEstadoSplitContainer(splitContainer3, iconButton13, savedState2, delegate(int distance)
-					{
-						splitContainer3_OriginalDistance = distance;
-					}, delegate(int distance)
-					{
-						AplicarDistanciaSplitter(splitContainer3, distance);
-					});
+					SplitterState savedState = splitters["splitContainer3"];
+					RestaurarEstadoSplitContainer(splitContainer3, iconButton13, savedState, distance => splitContainer3_OriginalDistance = distance, distance => AplicarDistanciaSplitter(splitContainer3, distance));
 				}
-				if (Splitters.ContainsKey("splitContainer2"))
+				if (splitters.ContainsKey("splitContainer2"))
 				{
-					SplitterState savedState3 = Splitters["splitContainer2"];
-					RestaurarEstadoSplitContainer(splitContainer2, iconButton3, savedState3, delegate(int distance)
-					{
-						splitContainer2_OriginalDistance = distance;
-					}, delegate(int distance)
-					{
-						AplicarDistanciaSplitter(splitContainer2, distance);
-					});
+					SplitterState savedState = splitters["splitContainer2"];
+					RestaurarEstadoSplitContainer(splitContainer2, iconButton3, savedState, distance => splitContainer2_OriginalDistance = distance, distance => AplicarDistanciaSplitter(splitContainer2, distance));
 				}
-				if (Splitters.ContainsKey("splitContainer5"))
+				if (splitters.ContainsKey("splitContainer5"))
 				{
-					SplitterState savedState4 = Splitters["splitContainer5"];
-					if (savedState4.Panel1Collapsed != splitContainer5.Panel1Collapsed)
+					SplitterState savedState = splitters["splitContainer5"];
+					if (savedState.Panel1Collapsed != splitContainer5.Panel1Collapsed)
 					{
-						splitContainer5.Panel1Collapsed = savedState4.Panel1Collapsed;
+						splitContainer5.Panel1Collapsed = savedState.Panel1Collapsed;
 					}
 					// A distance is applied only while Panel1 is shown.
 					if (!splitContainer5.Panel1Collapsed)
 					{
-						AplicarDistanciaSplitter(splitContainer5, savedState4.SplitterDistance);
+						AplicarDistanciaSplitter(splitContainer5, savedState.SplitterDistance);
 					}
 					// The saved distance is kept even when Panel1 is collapsed, so the panel can
 					// reopen at its last width.
-					splitContainer5_OriginalDistance = savedState4.SplitterDistance;
+					splitContainer5_OriginalDistance = savedState.SplitterDistance;
 				}
-				if (Splitters.ContainsKey("splitContainer1"))
+				if (splitters.ContainsKey("splitContainer1"))
 				{
-					SplitterState savedState6 = Splitters["splitContainer1"];
-					if (savedState6.Panel1Collapsed != splitContainer1.Panel1Collapsed)
+					SplitterState savedState = splitters["splitContainer1"];
+					if (savedState.Panel1Collapsed != splitContainer1.Panel1Collapsed)
 					{
-						splitContainer1.Panel1Collapsed = savedState6.Panel1Collapsed;
+						splitContainer1.Panel1Collapsed = savedState.Panel1Collapsed;
 					}
 					if (!splitContainer1.Panel1Collapsed)
 					{
-						AplicarDistanciaSplitter(splitContainer1, savedState6.SplitterDistance);
+						AplicarDistanciaSplitter(splitContainer1, savedState.SplitterDistance);
 					}
 				}
-				if (Splitters.ContainsKey("containerAnalysis"))
+				if (splitters.ContainsKey("containerAnalysis"))
 				{
-					SplitterState savedState5 = Splitters["containerAnalysis"];
-					RestaurarEstadoSplitContainer(containerAnalysis, iconButton14, savedState5, delegate(int distance)
-					{
-						containerAnalysis_OriginalDistance = distance;
-					}, delegate(int distance)
-					{
-						AplicarDistanciaSplitter(containerAnalysis, distance);
-					});
+					SplitterState savedState = splitters["containerAnalysis"];
+					RestaurarEstadoSplitContainer(containerAnalysis, iconButton14, savedState, distance => containerAnalysis_OriginalDistance = distance, distance => AplicarDistanciaSplitter(containerAnalysis, distance));
 				}
-				if (Buttons != null)
+				if (buttons != null)
 				{
 					// The click handlers toggle, so each one runs only when the control's current
 					// visibility differs from the saved IsActive. Calling it unconditionally would
 					// invert the view.
-					if (Buttons.ContainsKey("iconButton12") && ((Control)panel_historico_content).Visible != Buttons["iconButton12"].IsActive)
+					if (buttons.ContainsKey("iconButton12") && panel_historico_content.Visible != buttons["iconButton12"].IsActive)
 					{
 						iconButton12_Click(iconButton12, EventArgs.Empty);
 					}
-					if (Buttons.ContainsKey("iconButton9") && ((Control)label_bet_hot).Visible != Buttons["iconButton9"].IsActive)
+					if (buttons.ContainsKey("iconButton9") && label_bet_hot.Visible != buttons["iconButton9"].IsActive)
 					{
 						iconButton9_Click(iconButton9, EventArgs.Empty);
 					}
-					if (Buttons.ContainsKey("iconButton10") && ((Control)label_bet_neutral).Visible != Buttons["iconButton10"].IsActive)
+					if (buttons.ContainsKey("iconButton10") && label_bet_neutral.Visible != buttons["iconButton10"].IsActive)
 					{
 						iconButton10_Click(iconButton10, EventArgs.Empty);
 					}
-					if (Buttons.ContainsKey("iconButton11") && ((Control)label_bet_cold).Visible != Buttons["iconButton11"].IsActive)
+					if (buttons.ContainsKey("iconButton11") && label_bet_cold.Visible != buttons["iconButton11"].IsActive)
 					{
 						iconButton11_Click(iconButton11, EventArgs.Empty);
 					}

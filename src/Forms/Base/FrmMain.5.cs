@@ -1,12 +1,9 @@
-using Newtonsoft.Json;
 using SpinGo.Classes;
 using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Media;
-using System.Resources;
 using System.Windows.Forms;
-using Panel = System.Windows.Forms.Panel;
 
 namespace SpinGo.Forms.Base
 {
@@ -122,7 +119,7 @@ namespace SpinGo.Forms.Base
         {
             // The minimum is checked before the toggle, so with fewer than 12 recorded numbers
             // this button neither opens nor closes the map.
-            if (Classes.Config.historicoNumeros.Count < 12)
+            if (Config.historicoNumeros.Count < 12)
             {
                 SystemSounds.Exclamation.Play();
                 MessageBox.Show(msgMapaMinHistorico, "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);                
@@ -171,7 +168,7 @@ namespace SpinGo.Forms.Base
         private void iconButton17_Click(object sender, EventArgs e)
         {
             // The areas view needs only 5 recorded numbers, fewer than the 12 for map and table.
-            if (Classes.Config.historicoNumeros.Count < 5)
+            if (Config.historicoNumeros.Count < 5)
             {
                 SystemSounds.Exclamation.Play();
                 MessageBox.Show(msgMapaMinArea, "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -230,7 +227,7 @@ namespace SpinGo.Forms.Base
         {
             // Same 12-number minimum as the map; below it the button neither opens nor closes the
             // table window.
-            if (Classes.Config.historicoNumeros.Count < 12)
+            if (Config.historicoNumeros.Count < 12)
             {
                 SystemSounds.Exclamation.Play();
                 MessageBox.Show(msgMapaMinMesa, "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -384,7 +381,7 @@ Process.Start(psi);
         {
             // A null language and any code other than en, es or fr both fall back to the
             // Portuguese manual.
-            string idioma = Classes.Config.Idioma ?? "pt"; // padrão português
+            string idioma = Config.Idioma ?? "pt"; // padrão português
             string url;
 
             switch (idioma)

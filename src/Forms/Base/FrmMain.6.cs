@@ -1,9 +1,4 @@
-using MaterialSkin;
 using MaterialSkin.Controls;
-using SpinGo.Models;
-using Newtonsoft.Json;
-using Microsoft.Web.WebView2.WinForms;
-using Microsoft.Web.WebView2.Core;
 using System;
 using System.Windows.Forms;
 using System.Drawing;

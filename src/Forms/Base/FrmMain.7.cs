@@ -1,16 +1,5 @@
-using SpinGo.Models;
-using MySqlConnector;
-using MaterialSkin.Controls;
-using Microsoft.Web.WebView2.Core;
-using Microsoft.Web.WebView2.WinForms;
-using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Windows.Forms;
-using Clipboard = System.Windows.Forms.Clipboard;
-using DataGridView = System.Windows.Forms.DataGridView;
-using DataGridViewCellStyle = System.Windows.Forms.DataGridViewCellStyle;
-using ListBox = System.Windows.Forms.ListBox;
 
 namespace SpinGo.Forms.Base
 {

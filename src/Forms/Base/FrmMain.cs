@@ -1,12 +1,7 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Newtonsoft.Json;
-using Microsoft.CSharp;
-using Microsoft.Web.WebView2.Core;
-using SpinGo.Properties;
 using SpinGo.Classes;
 using MySqlConnector;
 
@@ -306,7 +301,7 @@ namespace SpinGo.Forms.Base
             // Não executa nada no Designer
             if (IsDesignerHosted) return;
 
-            // 🔥 Se estiver RESETANDO, não p2de perguntar nada
+            // 🔥 Se estiver RESETANDO, não pode perguntar nada
             if (ResetandoSistema)
             {
                 SalvaDadosPerfil();
@@ -485,7 +480,7 @@ namespace SpinGo.Forms.Base
                     // This runs on the UI thread during closing. With the 6-second connection
                     // timeout, an unreachable server can hold the window for about that long
                     // before the error is swallowed.
-                    using (var connection = new MySqlConnector.MySqlConnection(connectionString))
+                    using (var connection = new MySqlConnection(connectionString))
                     {
                         connection.Open();
 
@@ -500,7 +495,7 @@ namespace SpinGo.Forms.Base
                     WHERE perfil_id = @id
                     LIMIT 1";
 
-                        using (var cmd = new MySqlConnector.MySqlCommand(sql, connection))
+                        using (var cmd = new MySqlCommand(sql, connection))
                         {
                             cmd.Parameters.AddWithValue("@indicacoes", indicacoes);
                             cmd.Parameters.AddWithValue("@wins", wins);

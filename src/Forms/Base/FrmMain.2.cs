@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using SpinGo.Classes;
-using SpinGo.Models;
 
 namespace SpinGo.Forms.Base
 {
@@ -23,10 +21,10 @@ namespace SpinGo.Forms.Base
                 // field, or the field is not a HashSet<int>, the bet is skipped and its counters
                 // freeze.
                 var field = typeof(Config).GetField(def.HashSetName);
-                var calibration = field?.GetValue(null) as HashSet<int>;
-                if (calibration == null) continue;
+                var betNumbers = field?.GetValue(null) as HashSet<int>;
+                if (betNumbers == null) continue;
 
-                bool matched = calibration.Contains(number);
+                bool matched = betNumbers.Contains(number);
 
                 if (matched)
                 {
@@ -272,10 +270,10 @@ namespace SpinGo.Forms.Base
             panelSignals.AutoScroll = true;
             trendSignals.Clear();
 
-            foreach (var (CArName, AppearedTimes, HashSetName) in Config.BetDefinitions.Take(BETS_ATIVAS))
+            foreach (var (name, _, _) in Config.BetDefinitions.Take(BETS_ATIVAS))
             {
                 // cria TrendSignal
-                var ts = new TrendSignal(CArName, 10);
+                var ts = new TrendSignal(name, 10);
                 trendSignals.Add(ts);
 
                 // cria painel da linha
@@ -301,7 +299,7 @@ namespace SpinGo.Forms.Base
         // cria bolinha verde/vermelha
         private Panel CriarBolinha(bool verde)
         {
-            var lbl = new Panel
+            var bolinha = new Panel
             {
                 Width = Config.bolinhaWidth,
                 Height = Config.bolinhaHeight,
@@ -310,9 +308,9 @@ namespace SpinGo.Forms.Base
                 BorderStyle = BorderStyle.None
             };
             var tip = new ToolTip();
-            tip.SetToolTip(lbl, verde ? Config.bolinhaTooltipGood : Config.bolinhaTooltipBad);
-            lbl.Disposed += (s, e) => tip.Dispose();
-            return lbl;
+            tip.SetToolTip(bolinha, verde ? Config.bolinhaTooltipGood : Config.bolinhaTooltipBad);
+            bolinha.Disposed += (s, e) => tip.Dispose();
+            return bolinha;
         }
 
         // cria indicador Viável / Não Viável
@@ -407,7 +405,7 @@ namespace SpinGo.Forms.Base
                 if (ts.Cooldown > 0) ts.Cooldown--;
 
 
-                // 2) visual (bolinhas)
+                // visual (bolinhas)
                 var linha = panelSignals.Controls.OfType<FlowLayoutPanel>().FirstOrDefault(r => r.Tag?.ToString() == ts.Name);
                 if (linha == null)
                 {
@@ -434,7 +432,7 @@ namespace SpinGo.Forms.Base
                     maisAntiga.Dispose();
                 }
 
-                // 3) decide viabilidade conforme o tipo de aposta
+                // decide viabilidade conforme o tipo de aposta
                 bool viavelNow;
                 // Simple bets are tested first, then sectors. Everything else, including dozens,
                 // columns and zero, uses the generic check.
@@ -518,7 +516,7 @@ namespace SpinGo.Forms.Base
 
                 ts.LastIndicationActive = indicacaoAtiva;
 
-                // 5) mostra/atualiza o indicador
+                // mostra/atualiza o indicador
                 var antigo = linha.Controls.OfType<Panel>().FirstOrDefault(c => c.Name == "indicator");
                 if (antigo != null)
                 {
@@ -603,7 +601,7 @@ namespace SpinGo.Forms.Base
         }
 
         // -------------------------
-        // Pequeña métrica de volatilidade (usada pra adaptar penalidade)
+        // Pequena métrica de volatilidade (usada pra adaptar penalidade)
         // -------------------------
         private double ComputeVolatility(TrendSignal ts, int window)
         {
@@ -618,7 +616,7 @@ namespace SpinGo.Forms.Base
             }
             // Example: window 8 with strictly alternating signals gives 7 changes and 7 / 7 = 1.0,
             // while an unbroken run gives 0.
-            return (double)changes / (double)(window - 1);
+            return (double)changes / (window - 1);
         }
 
         // -------------------------
@@ -703,7 +701,7 @@ namespace SpinGo.Forms.Base
                 if (recentChron[i] != recentChron[i - 1]) changes++;
             }
             // com window N, o máximo de mudanças possíveis é N-1
-            return (double)changes / (double)(n - 1);
+            return (double)changes / (n - 1);
         }
     }
 }

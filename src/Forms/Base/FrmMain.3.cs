@@ -1,18 +1,12 @@
-using FontAwesome.Sharp;
-using Microsoft.Win32;
-using MySqlConnector;
 using Newtonsoft.Json;
 using SpinGo.Classes;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography;
 using System.Windows.Forms;
-using Panel = System.Windows.Forms.Panel;
 
 namespace SpinGo.Forms.Base
 {
@@ -86,10 +80,10 @@ namespace SpinGo.Forms.Base
             betMatchers.Clear();
 
             // Only the first BETS_ATIVAS definitions get a matcher. The dictionary is keyed by
-            // btnName, so a duplicate btnName keeps the last definition's matcher.
+            // bet name, so a duplicate name keeps the last definition's matcher.
             foreach (var def in Config.BetDefinitions.Take(BETS_ATIVAS))
             {
-                var btnName = def.Name;
+                var betName = def.Name;
                 var fieldName = def.HashSetName ?? "";
 
                 // 1) tenta resolver campo via reflection (nome exato)
@@ -98,14 +92,14 @@ namespace SpinGo.Forms.Base
                 // is always false, so lookups never miss a key.
                 if (fi == null)
                 {
-                    betMatchers[btnName] = _ => false;
+                    betMatchers[betName] = _ => false;
                     continue;
                 }
 
                 var raw = fi.GetValue(null);
                 if (raw == null)
                 {
-                    betMatchers[btnName] = _ => false;
+                    betMatchers[betName] = _ => false;
                     continue;
                 }
 
@@ -114,7 +108,7 @@ namespace SpinGo.Forms.Base
                 {
                     // The set itself is captured, not copied, so later changes to that Config set
                     // are seen by the matcher.
-                    betMatchers[btnName] = n => hs.Contains(n);
+                    betMatchers[betName] = n => hs.Contains(n);
                     continue;
                 }
 
@@ -122,10 +116,8 @@ namespace SpinGo.Forms.Base
                 if (raw is System.Collections.IEnumerable enumerable)
                 {
                     var ints = new HashSet<int>();
-                    int idx = 0;
                     foreach (var item in enumerable)
                     {
-                        idx++;
                         if (item == null) continue;
 
                         // se for int direto
@@ -137,19 +129,19 @@ namespace SpinGo.Forms.Base
                         // one. Values that are not int are ignored.
                         for (int k = 1; ; k++)
                         {
-                            var fjj = t.GetField($"Item{k}", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
-                            if (fjj == null) break;
-                            var val = fjj.GetValue(item);
+                            var field = t.GetField($"Item{k}", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
+                            if (field == null) break;
+                            var val = field.GetValue(item);
                             if (val is int vv) ints.Add(vv);
                         }
                     }
 
-                    betMatchers[btnName] = n => ints.Contains(n);
+                    betMatchers[betName] = n => ints.Contains(n);
                     continue;
                 }
 
                 // fallback seguro
-                betMatchers[btnName] = _ => false;
+                betMatchers[betName] = _ => false;
             }
         }
 
@@ -255,14 +247,14 @@ namespace SpinGo.Forms.Base
             pendingPredictions.Clear();
 
             // percorre historico (do mais antigo → mais recente) para reconstruir
-            var histDesc = Config.historicoNumeros.AsEnumerable().Reverse().ToList();
-            foreach (var n in histDesc)
+            var histChron = Config.historicoNumeros.AsEnumerable().Reverse().ToList();
+            foreach (var n in histChron)
             {
                 // 1) atualizar betStates (mesma lógica do play/CheckAll, mas usando n)
                 foreach (var def in Config.BetDefinitions.Take(BETS_ATIVAS))
                 {
-                    var btn = def.Name;
-                    var st = betStates[btn];
+                    var betName = def.Name;
+                    var st = betStates[betName];
 
                     // obtenha o HashSet<int> do Config pelo nome do campo
                     var fi = typeof(Config).GetField(def.HashSetName);
@@ -336,7 +328,7 @@ namespace SpinGo.Forms.Base
 
                 // Each row shows at most the 7 most recent signals, followed by one non-indication
                 // marker.
-                var signals = trend.Signals.Skip(Math.Max(0, trend.Signals.Count - 7)).ToList();
+                var signals = trend.Signals.Skip(Math.Max(0, trend.Signals.Count - Config.MAX_BOLINHAS_VISUAIS)).ToList();
 
                 foreach (var s in signals)
                 {

@@ -82,7 +82,7 @@ namespace SpinGo.Forms
         {
             if (label1 != null) { label1.Text = "HIGH PROBABILITY"; label1.BackColor = ZonaColor(0.9); label1.ForeColor = Color.White; }
             if (label4 != null) { label4.Text = "MEDIUM PROBABILITY"; label4.BackColor = ZonaColor(0.5); label4.ForeColor = Color.White; }
-            if (label5 != null) { label5.Text = "LOW PROBABILITY"; label5.BackColor = ZonaColor(C_limiarMudancaLayoutMesa); label5.ForeColor = Color.White; }
+            if (label5 != null) { label5.Text = "LOW PROBABILITY"; label5.BackColor = ZonaColor(0.1); label5.ForeColor = Color.White; }
         }
 
         public void AtualizarHistoricoMapa()
@@ -257,13 +257,13 @@ namespace SpinGo.Forms
             // Boundaries fall midway between neighbouring columns. Column 3 ends at 200 and column
             // 4 starts at 201, so (200+201)/2 = 200. Columns 7 and 8 give (366+367)/2 = 366.
             int groupA_EndX = (groupEndX[3] + groupStartX[4]) / 2;
-            int groupB_StartX = (groupEndX[7] + groupStartX[8]) / 2;
-            int groupB_EndX = groupEndX[11];
+            int groupC_StartX = (groupEndX[7] + groupStartX[8]) / 2;
+            int groupC_EndX = groupEndX[11];
 
-            int groupMinY = int.MaxValue;
-            int topGroupAMaxY = int.MinValue;
-            int topGroupBMinY = int.MaxValue, topGroupBMaxY = int.MinValue;
-            int bottomGroupMinY = int.MaxValue, bottomGroupMaxY = int.MinValue;
+            int topRowMinY = int.MaxValue;
+            int topRowMaxY = int.MinValue;
+            int middleRowMinY = int.MaxValue, middleRowMaxY = int.MinValue;
+            int bottomRowMinY = int.MaxValue, bottomRowMaxY = int.MinValue;
 
             for (int i = 0; i < terminalCount; i++)
             {
@@ -271,18 +271,18 @@ namespace SpinGo.Forms
                 Rectangle r2 = mesaPosicoes[terminalLine2[i]];
                 Rectangle r3 = mesaPosicoes[terminalLine3[i]];
 
-                if (r1.Y < groupMinY) groupMinY = r1.Y;
-                if (r1.Bottom > topGroupAMaxY) topGroupAMaxY = r1.Bottom;
-                if (r2.Y < topGroupBMinY) topGroupBMinY = r2.Y;
-                if (r2.Bottom > topGroupBMaxY) topGroupBMaxY = r2.Bottom;
-                if (r3.Y < bottomGroupMinY) bottomGroupMinY = r3.Y;
-                if (r3.Bottom > bottomGroupMaxY) bottomGroupMaxY = r3.Bottom;
+                if (r1.Y < topRowMinY) topRowMinY = r1.Y;
+                if (r1.Bottom > topRowMaxY) topRowMaxY = r1.Bottom;
+                if (r2.Y < middleRowMinY) middleRowMinY = r2.Y;
+                if (r2.Bottom > middleRowMaxY) middleRowMaxY = r2.Bottom;
+                if (r3.Y < bottomRowMinY) bottomRowMinY = r3.Y;
+                if (r3.Bottom > bottomRowMaxY) bottomRowMaxY = r3.Bottom;
             }
 
-            int sharedTopStartY = Math.Min(groupMinY, topGroupBMinY);
-            int sharedBottomEndY = (Math.Max(topGroupAMaxY, topGroupBMaxY) + bottomGroupMinY) / 2;
-            int topGroupSplitY = (topGroupAMaxY + topGroupBMinY) / 2;
-            int bottomGroupEndY = bottomGroupMaxY;
+            int sharedTopStartY = Math.Min(topRowMinY, middleRowMinY);
+            int sharedBottomEndY = (Math.Max(topRowMaxY, middleRowMaxY) + bottomRowMinY) / 2;
+            int topGroupSplitY = (topRowMaxY + middleRowMinY) / 2;
+            int bottomGroupEndY = bottomRowMaxY;
 
             // Each group of four columns is split either "top row alone / middle plus bottom"
             // (true) or "top plus middle / bottom row alone" (false). Only group B starts from the
@@ -311,23 +311,23 @@ namespace SpinGo.Forms
             Rectangle[] quadrantRectsSharedRows =
             {
                 quebrarGrupoPeloTopoA
-                    ? Rectangle.FromLTRB(groupA_StartX, groupMinY, groupA_EndX, topGroupSplitY)
+                    ? Rectangle.FromLTRB(groupA_StartX, topRowMinY, groupA_EndX, topGroupSplitY)
                     : Rectangle.FromLTRB(groupA_StartX, sharedTopStartY, groupA_EndX, sharedBottomEndY),
                 quebrarGrupoPeloTopoB
-                    ? Rectangle.FromLTRB(groupA_EndX, groupMinY, groupB_StartX, topGroupSplitY)
-                    : Rectangle.FromLTRB(groupA_EndX, sharedTopStartY, groupB_StartX, sharedBottomEndY),
+                    ? Rectangle.FromLTRB(groupA_EndX, topRowMinY, groupC_StartX, topGroupSplitY)
+                    : Rectangle.FromLTRB(groupA_EndX, sharedTopStartY, groupC_StartX, sharedBottomEndY),
                 quebrarGrupoPeloTopoC
-                    ? Rectangle.FromLTRB(groupB_StartX, groupMinY, groupB_EndX, topGroupSplitY)
-                    : Rectangle.FromLTRB(groupB_StartX, sharedTopStartY, groupB_EndX, sharedBottomEndY),
+                    ? Rectangle.FromLTRB(groupC_StartX, topRowMinY, groupC_EndX, topGroupSplitY)
+                    : Rectangle.FromLTRB(groupC_StartX, sharedTopStartY, groupC_EndX, sharedBottomEndY),
                 quebrarGrupoPeloTopoA
                     ? Rectangle.FromLTRB(groupA_StartX, topGroupSplitY, groupA_EndX, bottomGroupEndY)
                     : Rectangle.FromLTRB(groupA_StartX, sharedBottomEndY, groupA_EndX, bottomGroupEndY),
                 quebrarGrupoPeloTopoB
-                    ? Rectangle.FromLTRB(groupA_EndX, topGroupSplitY, groupB_StartX, bottomGroupEndY)
-                    : Rectangle.FromLTRB(groupA_EndX, sharedBottomEndY, groupB_StartX, bottomGroupEndY),
+                    ? Rectangle.FromLTRB(groupA_EndX, topGroupSplitY, groupC_StartX, bottomGroupEndY)
+                    : Rectangle.FromLTRB(groupA_EndX, sharedBottomEndY, groupC_StartX, bottomGroupEndY),
                 quebrarGrupoPeloTopoC
-                    ? Rectangle.FromLTRB(groupB_StartX, topGroupSplitY, groupB_EndX, bottomGroupEndY)
-                    : Rectangle.FromLTRB(groupB_StartX, sharedBottomEndY, groupB_EndX, bottomGroupEndY)
+                    ? Rectangle.FromLTRB(groupC_StartX, topGroupSplitY, groupC_EndX, bottomGroupEndY)
+                    : Rectangle.FromLTRB(groupC_StartX, sharedBottomEndY, groupC_EndX, bottomGroupEndY)
             };
 
             var pictureClient = pictureBox1.ClientRectangle;
@@ -476,12 +476,12 @@ namespace SpinGo.Forms
             // are equal, both gains are 0 and the default is kept.
             double mediaBloco2e3 = (score[1] + score[2]) / 2.0;
             double ganhoPrimeiraLinha = score[0] - mediaBloco2e3;
-            double ganhoSegundaMaisTerceira = score[2] - ((score[0] + score[1]) / 2.0);
+            double ganhoTerceiraLinha = score[2] - ((score[0] + score[1]) / 2.0);
 
             if (ganhoPrimeiraLinha >= C_limiarMudancaLayoutMesa)
                 return true;
 
-            if (ganhoSegundaMaisTerceira >= C_limiarMudancaLayoutMesa)
+            if (ganhoTerceiraLinha >= C_limiarMudancaLayoutMesa)
                 return false;
 
             return padrao;
@@ -532,9 +532,9 @@ namespace SpinGo.Forms
 
             // 17 / 2 = 8, so positions 0..7 of each row form the left zone (0 top, 3 bottom) and
             // positions 8..16 form the right zone (1 top, 2 bottom).
-            int qS = 17 / 2;
+            int qS = ordemSuperior.Length / 2;
             for (int i = 0; i < ordemSuperior.Length; i++) raceQuadrantes[ordemSuperior[i]] = i < qS ? 0 : 1;
-            int qI = 17 / 2;
+            int qI = ordemInferior.Length / 2;
             for (int i = 0; i < ordemInferior.Length; i++) raceQuadrantes[ordemInferior[i]] = i < qI ? 3 : 2;
             raceQuadrantes[10] = 0; raceQuadrantes[23] = 3; raceQuadrantes[26] = 1; raceQuadrantes[0] = 2;
 
@@ -562,7 +562,6 @@ namespace SpinGo.Forms
             }
 
             var chaves = raceAreas.Keys.ToList();
-            int W = 535;
 
             // Each zone is stretched to its own edge with an 8 px margin, then inset 10 px each
             // side. Zone 0 spans 0..253 from its cells, becomes 8..245, then 18..235.
@@ -583,7 +582,7 @@ namespace SpinGo.Forms
                 {
                     int startLine = r.X;
                     r.X = startLine + 8;
-                    r.Width = W - 8 - r.X;
+                    r.Width = xMax - 8 - r.X;
                 }
 
                 r.Inflate(-10, 0);
@@ -603,14 +602,13 @@ namespace SpinGo.Forms
             int total = hist.Count;
 
             int janela = Math.Min(100, total);
-            int offset = total - janela;
 
             mesaZeroProbabilidade = CalcularProbabilidadeZeroMesa(hist);
 
             double[] mesaFreq = new double[mesaZonas.Length];
             double[] raceFreq = new double[raceZonas.Length];
 
-            // 1. Frequência Base (Resgate dos 100 antigos)
+            // Frequência Base (Resgate dos 100 antigos)
             for (int i = 0; i < janela; i++)
             {
                 int num = hist[i];
@@ -668,26 +666,26 @@ namespace SpinGo.Forms
             NormalizarZona(raceFreq);
 
             // Obter previsões HWMM
-            var hwmmMesa = _engine.GetPredictions(hist, false);
+            var previsoesHwmm = _engine.GetPredictions(hist, false);
 
             double[] hwmmMesaZonas = new double[6];
             double[] hwmmRaceZonas = new double[4];
 
-            foreach (var res in hwmmMesa)
+            foreach (var res in previsoesHwmm)
             {
-                int zonaMesaEngine = -1;
+                int zonaRace = -1;
                 switch (res.Area)
                 {
                     // Cada zona da race recebe a área cujos números ela contém
-                    case RouletteArea.EI: zonaMesaEngine = 0; break; // zona 0: 5 a 31
-                    case RouletteArea.ES: zonaMesaEngine = 1; break; // zona 1: 22 a 26
-                    case RouletteArea.DS: zonaMesaEngine = 2; break; // zona 2: 34 a 32
-                    case RouletteArea.DI: zonaMesaEngine = 3; break; // zona 3: 8 a 6 e 23
+                    case RouletteArea.EI: zonaRace = 0; break; // zona 0: 5 a 31
+                    case RouletteArea.ES: zonaRace = 1; break; // zona 1: 22 a 26
+                    case RouletteArea.DS: zonaRace = 2; break; // zona 2: 34 a 32
+                    case RouletteArea.DI: zonaRace = 3; break; // zona 3: 8 a 6 e 23
                 }
 
-                if (zonaMesaEngine != -1)
+                if (zonaRace != -1)
                 {
-                    hwmmRaceZonas[zonaMesaEngine] = res.Score;
+                    hwmmRaceZonas[zonaRace] = res.Score;
                 }
 
                 foreach (var kvp in mesaQuadrantes)

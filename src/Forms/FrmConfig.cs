@@ -12,10 +12,10 @@ namespace SpinGo.Forms
         /// Dialog texts for the layout reset. They start empty and only traduzir fills them, so the
         /// reset dialogs show text only when a language was matched.
         /// </summary>
-        string msg01 = "";
-        string msg02 = "";
-        string msg03 = "";
-        string msg04 = "";
+        string msgConfirmarReset = "";
+        string msgConfirmarTitulo = "";
+        string msgErro = "";
+        string msgErroTitulo = "";
 
         public FrmConfig()
         {
@@ -34,18 +34,18 @@ namespace SpinGo.Forms
         private void traduzir()
         {
             // Only "pt", "en", "es" and "fr" are matched, compared in lower case, so "PT" or "En"
-            // also match. For any other value no case runs. msg01 to msg04 stay empty, so both
-            // dialogs show blank text. The controls keep their designer texts, which mix Spanish,
+            // also match. For any other value no case runs. The four dialog texts stay empty, so
+            // both dialogs show blank text. The controls keep their designer texts, which mix Spanish,
             // Portuguese and placeholder words.
             switch (Config.Idioma.ToLower())
             {
                 // This case and the three below set the same strings in the same order, so adding
                 // a control text means adding it to all four.
                 case "pt":
-                    msg01 = "As configurações da interface serão restauradas para o padrão.\n\nO sistema será reiniciado automaticamente.\n\nDeseja continuar?";
-                    msg02 = "Confirmar reinicialização";
-                    msg03 = "Não foi possível restaurar as configurações.\n\nDetalhes: ";
-                    msg04 = "Erro";
+                    msgConfirmarReset = "As configurações da interface serão restauradas para o padrão.\n\nO sistema será reiniciado automaticamente.\n\nDeseja continuar?";
+                    msgConfirmarTitulo = "Confirmar reinicialização";
+                    msgErro = "Não foi possível restaurar as configurações.\n\nDetalhes: ";
+                    msgErroTitulo = "Erro";
 
                     iconButton1.Text = "Restaurar Configurações de Tela.";
                     groupBox1.Text = "Escolha o perfil de configuração:";
@@ -142,10 +142,10 @@ namespace SpinGo.Forms
                 case "en":
                     // MessageBox breaks lines on "\n", so the dialog strings use it directly while
                     // the labels build their lines with Environment.NewLine.
-                    msg01 = "The interface settings will be restored to default.\n\nThe system will restart automatically.\n\nDo you want to continue?";
-                    msg02 = "Confirm Restart";
-                    msg03 = "Unable to restore the settings.\n\nDetails: ";
-                    msg04 = "Error";
+                    msgConfirmarReset = "The interface settings will be restored to default.\n\nThe system will restart automatically.\n\nDo you want to continue?";
+                    msgConfirmarTitulo = "Confirm Restart";
+                    msgErro = "Unable to restore the settings.\n\nDetails: ";
+                    msgErroTitulo = "Error";
 
                     iconButton1.Text = "Restore Screen Settings.";
                     groupBox1.Text = "Choose the configuration profile:";
@@ -232,10 +232,10 @@ namespace SpinGo.Forms
                     break;
 
                 case "es":
-                    msg01 = "La configuración de la interfaz será restaurada a los valores predeterminados.\n\nEl sistema se reiniciará automáticamente.\n\n¿Desea continuar?";
-                    msg02 = "Confirmar reinicio";
-                    msg03 = "No fue posible restaurar la configuración.\n\nDetalles: ";
-                    msg04 = "Error";
+                    msgConfirmarReset = "La configuración de la interfaz será restaurada a los valores predeterminados.\n\nEl sistema se reiniciará automáticamente.\n\n¿Desea continuar?";
+                    msgConfirmarTitulo = "Confirmar reinicio";
+                    msgErro = "No fue posible restaurar la configuración.\n\nDetalles: ";
+                    msgErroTitulo = "Error";
 
                     iconButton1.Text = "Restaurar configuración de pantalla.";
                     groupBox1.Text = "Elija el perfil de configuración:";
@@ -322,10 +322,10 @@ namespace SpinGo.Forms
                     break;
 
                 case "fr":
-                    msg01 = "Les paramètres de l'interface seront restaurés par défaut.\n\nLe système redémarrera automatiquement.\n\nVoulez-vous continuer ?";
-                    msg02 = "Confirmer le redémarrage";
-                    msg03 = "Impossible de restaurer les paramètres.\n\nDétails : ";
-                    msg04 = "Erreur";
+                    msgConfirmarReset = "Les paramètres de l'interface seront restaurés par défaut.\n\nLe système redémarrera automatiquement.\n\nVoulez-vous continuer ?";
+                    msgConfirmarTitulo = "Confirmer le redémarrage";
+                    msgErro = "Impossible de restaurer les paramètres.\n\nDétails : ";
+                    msgErroTitulo = "Erreur";
 
                     iconButton1.Text = "Restaurer les paramètres d’affichage.";
                     groupBox1.Text = "Choisissez le profil de configuration :";
@@ -422,8 +422,8 @@ namespace SpinGo.Forms
             try
             {
                 DialogResult result = MessageBox.Show(
-                    msg01,
-                    msg02,
+                    msgConfirmarReset,
+                    msgConfirmarTitulo,
                     MessageBoxButtons.YesNo,
                     MessageBoxIcon.Question);
 
@@ -452,7 +452,7 @@ namespace SpinGo.Forms
                         // An IOException, for example when the file is held open, is swallowed.
                         // The file then stays and the restart still goes ahead. Other exceptions
                         // from Delete, such as UnauthorizedAccessException, do not derive from
-                        // IOException. They reach the outer catch, which shows msg03 and skips the
+                        // IOException. They reach the outer catch, which shows msgErro and skips the
                         // restart.
                         File.Delete(arquivoCfg);
                     }
@@ -479,11 +479,11 @@ namespace SpinGo.Forms
             }
             catch (Exception ex)
             {
-                // ex.Message is appended straight after msg03, whose text in every language ends
+                // ex.Message is appended straight after msgErro, whose text in every language ends
                 // with "Details: " or its translation to lead into it.
                 MessageBox.Show(
-                    msg03 + ex.Message,
-                    msg04,
+                    msgErro + ex.Message,
+                    msgErroTitulo,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }

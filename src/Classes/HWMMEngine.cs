@@ -115,7 +115,7 @@ namespace SpinGo.Classes
             }
 
             // Always divides by 10, even when the history is shorter.
-            var entropyMap = hybridProxy.Keys.ToDictionary(a => a, a => history.Take(10).Count(x => x == a) / 10.0);
+            var frequencyMap = hybridProxy.Keys.ToDictionary(a => a, a => history.Take(10).Count(x => x == a) / 10.0);
             var finalScores = new Dictionary<RouletteArea, double>();
 
             foreach (var area in hybridProxy.Keys.ToList())
@@ -132,10 +132,10 @@ namespace SpinGo.Classes
                 double rawScore = (markovMix * 0.6) + (hProb * 0.1) + (rWeight * 0.3);
 
                 // Mild Recency Decay (50%) with Momentum Bonus
-                if (entropyMap[area] > 0.25)
+                if (frequencyMap[area] > 0.25)
                 {
                     // An area found 4 times in 10 gives 0.4, so the score is multiplied by 0.8.
-                    rawScore *= (1.0 - (entropyMap[area] * 0.5));
+                    rawScore *= (1.0 - (frequencyMap[area] * 0.5));
                 }
 
                 if (IsNeighbor(area, history[0])) rawScore *= 1.2; // Momentum boost

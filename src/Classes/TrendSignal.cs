@@ -53,10 +53,10 @@ namespace SpinGo.Classes
     public class PendingPrediction
     {
         public string Name { get; }
-        public System.Func<int, bool> Matcher { get; }
+        public Func<int, bool> Matcher { get; }
         public TrendSignal Signal { get; }
 
-        public PendingPrediction(string name, System.Func<int, bool> matcher, TrendSignal signal)
+        public PendingPrediction(string name, Func<int, bool> matcher, TrendSignal signal)
         {
             Name = name;
             Matcher = matcher;

@@ -309,8 +309,8 @@ namespace SpinGo.Forms
         /// </summary>
         private Label? GetLabel(int n)
         {
-            var ctrl = panel_Mesa.Controls.Find($"lbl_n_{n}", true);
-            return ctrl.Length > 0 ? ctrl[0] as Label : null;
+            var found = panel_Mesa.Controls.Find($"lbl_n_{n}", true);
+            return found.Length > 0 ? found[0] as Label : null;
         }
 
         private void ProcessarPlenos(HashSet<int> activeNumbers, HashSet<int> indicatedNumbers)

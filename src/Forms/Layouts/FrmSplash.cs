@@ -312,7 +312,7 @@ namespace SpinGo.Forms.Layouts
                 return;
             }
 
-            // 2. Authenticate via service
+            // Authenticate via service
             var erro = await AuthService.AuthenticateAsync(user, pass);
 
             if (erro != null)

@@ -250,7 +250,7 @@ namespace SpinGo.Forms.Base
             var histChron = Config.historicoNumeros.AsEnumerable().Reverse().ToList();
             foreach (var n in histChron)
             {
-                // 1) atualizar betStates (mesma lógica do play/CheckAll, mas usando n)
+                // 1) atualizar betStates (mesma lógica de UpdateBetStates, mas usando n)
                 foreach (var def in Config.BetDefinitions.Take(BETS_ATIVAS))
                 {
                     var betName = def.Name;
@@ -274,7 +274,7 @@ namespace SpinGo.Forms.Base
                     }
                 }
 
-                // 2) atualizar trendSignals (simula GeraSinaisTrends(n) mas sem checagem de ResetandoSistema)
+                // 2) atualizar trendSignals (simula AtualizarPanelSignals(n))
                 foreach (var ts in trendSignals)
                 {
                     // This goes through betMatchers, so BuildBetMatchers must already have run.
